@@ -1,0 +1,6 @@
+public abstract class GameInterface
+{
+	public static GameInterface Instance;
+	public void SetInterface(GameInterface gameInterface) => Instance = gameInterface;
+}
+public class GameInterfaceImp : GameInterface { }

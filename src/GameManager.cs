@@ -1,0 +1,5 @@
+public class GameManager
+{
+	public static string package;
+	public static void SetPackage(string value) => package = value;
+}

@@ -1,0 +1,1 @@
+public class PlayShare : UnityEngine.MonoBehaviour { }
